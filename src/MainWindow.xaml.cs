@@ -1,4 +1,5 @@
 using System.Windows;
+using Telerik.Windows.Controls.ChartView;
 namespace WPFApp {
     /// <summary>
     /// Interaction logic for MainWindow.xaml
@@ -9,6 +10,10 @@ namespace WPFApp {
         /// </summary>
         public MainWindow() {
             InitializeComponent();
+            chart.HorizontalAxis = new DateTimeContinuousAxis();
+            chart.VerticalAxis = new LinearAxis();
+            chart.Series.Add(new BarSeries() { ItemsSource = new MainViewModel().Data1,
+                CategoryBinding = new PropertyNameDataPointBinding("Date"), ValueBinding = new PropertyNameDataPointBinding("Y") });
         }
     }
 }
